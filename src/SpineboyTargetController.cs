@@ -25,7 +25,8 @@ namespace Spine.Unity {
 
 		public void SetWeaponRotation(float angle, int equipIndex)
 		{
-
+			foreach (Bone bone in equipIndex == 0 ? new[] { upBig, downBig } : new[] { upSmall, downSmall })
+				if (bone != null) bone.Rotation = angle;
 		}
 
 		/// <summary>
